@@ -170,11 +170,10 @@ namespace seltavo
 
         private void jcWindow(object sender, DoWorkEventArgs e)
         {
-            int timelong = int.Parse( this.tbfznum.Text.Trim())*60;//提醒时间内的BOSS
-
             while (true)
             {
                 Thread.Sleep(5000);
+                int timelong = int.Parse( this.tbfznum.Text.Trim())*60;//提醒时间内的BOSS
                 bool istipok = false;
                 Dictionary<string, string> sxBOSS = new Dictionary<string, string>();
                 foreach (KeyValuePair<string, string> item in bossNEW)
