@@ -41,10 +41,10 @@ namespace seltavo
                 bBOSS信息 bs = obj as bBOSS信息;
                 if (this.剩余刷新时间 < bs.剩余刷新时间)
                 {
-                    idif = 0;
+                    idif = -1;
                 }
                 else
-                    idif = 1;
+                    idif = this.剩余刷新时间 > bs.剩余刷新时间 ? 1 : 0;
                 return idif;
             }
             catch (Exception e)
@@ -176,10 +176,12 @@ namespace seltavo
                 int timelong = int.Parse( this.tbfznum.Text.Trim())*60;//提醒时间内的BOSS
                 bool istipok = false;
                 Dictionary<string, string> sxBOSS = new Dictionary<string, string>();
+                System.Threading.Monitor.Enter(bossNEW);
                 foreach (KeyValuePair<string, string> item in bossNEW)
                 {
                     sxBOSS.Add(item.Key, item.Value);
                 }
+                System.Threading.Monitor.Exit(bossNEW);
 
                 //提示BOSS
                 List<bBOSS信息> bs = new List<bBOSS信息>();
@@ -273,6 +275,7 @@ namespace seltavo
                                     if (File.Exists("bosslog.txt"))
                                     {
                                         string[] str = File.ReadAllLines("bosslog.txt");
+                                        System.Threading.Monitor.Enter(bossNEW);
                                         foreach (string item in str)
                                         {
                                             if (item.Length > 0 && item.Split('$').Length == 2)
@@ -283,6 +286,7 @@ namespace seltavo
                                                 }
                                             }
                                         }
+                                        System.Threading.Monitor.Exit(bossNEW);
                                     }
                                     this.timerBOSS.Start();
                                    
@@ -413,6 +417,7 @@ namespace seltavo
                 if (File.Exists("bosslog.txt"))
                 {
                     string[] str = File.ReadAllLines("bosslog.txt");
+                    System.Threading.Monitor.Enter(bossNEW);
                     foreach (string item in str)
                     {
                         if (item.Length > 0 && item.Split('$').Length == 2)
@@ -423,6 +428,7 @@ namespace seltavo
                             }
                         }
                     }
+                    System.Threading.Monitor.Exit(bossNEW);
                 }
                 this.timerBOSS.Start();
             }
