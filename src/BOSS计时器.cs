@@ -59,7 +59,7 @@ namespace seltavo
     {
         private const int WM_HOTKEY = 0x0312;
         Dm.dmsoftClass dm;
-        int hash = 0;
+        int ocrBusy = 0;
         string path = AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "bossset.txt";
         private int firsthandle;
         Dictionary<string, string> bossSet;
@@ -375,11 +375,11 @@ namespace seltavo
 
         private void timerBOSS_Tick(object sender, EventArgs e)
         {
-            if (hash == 1)
+            if (ocrBusy == 1)
             {
                 return;
             }
-            hash = 1;
+            ocrBusy = 1;
             dm.SetDict(0, AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "BOSS.txt");
             string ReadStr = dm.Ocr(0, 0, 2000, 2000, "ff0000-000000", 1);
             if (ReadStr.Length > 0)
@@ -405,7 +405,7 @@ namespace seltavo
                 }
                 System.Threading.Monitor.Exit(bossNEW);
             }
-            hash = 0;
+            ocrBusy = 0;
         }
 
         private void button2_Click(object sender, EventArgs e)
